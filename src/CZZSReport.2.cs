@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using PeldaLin.TPlat.DataServices;
 using System.Drawing.Printing;
 
 namespace PeldaLin.GARVODOR.ZALTENIA

@@ -8,7 +8,6 @@ namespace PeldaLin.GARVODOR.ZALTENIA
     using DevExpress.XtraEditors;
     using System.Collections.Generic;
     using System.Windows.Forms;
-    using PeldaLin.GARVODOR.PTDeclaration;
 
     public partial class CZZSReport : DevExpress.XtraReports.UI.XtraReport
     {

@@ -1,7 +1,6 @@
 namespace PeldaLin.GARVODOR.ZALTENIA
 {
     using DevExpress.XtraReports.UI;
-    using PeldaLin.GARVODOR.PTDeclaration;
 
     public partial class CZZSReport : XtraReport
     {

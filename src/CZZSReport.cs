@@ -3,8 +3,6 @@ using System;
 using System.Data;
 
 using DevExpress.XtraReports.UI;
-using PeldaLin.GARVODOR.BusinessProcess;
-using PeldaLin.GARVODOR.Mapper;
 
 
 namespace PeldaLin.GARVODOR.ZALTENIA

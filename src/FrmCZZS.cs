@@ -206,6 +206,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			this.Height = rectScreen.Height;
 
 			m_grid = new UcCZZS(m_sbLoadCondition.ToString(), this.ihsbz);
+			IniEvent(m_grid);
 			
 			// Marks the freshly loaded rows as Unchanged. After this, HasChanges reports only
 			// edits the user made in this window, which is what IsDataChanged relies on.

@@ -223,6 +223,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             // The grid is created here and not in the constructor, so the load filter is applied
             // only when the form is shown.
             m_grid = new UcHDZS(m_sbLoadCondition.ToString(), ihsbz);
+            m_grid.grdvPTBase.RowCountChanged += new EventHandler(gridView_RowCountChanged);
             // Loaded rows are marked unchanged. IsDataChanged relies on HasChanges, so without
             // this a freshly loaded record would already count as modified.
             m_grid.GridDataSet.AcceptChanges();

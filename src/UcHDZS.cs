@@ -6,22 +6,16 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using PeldaLin.GARVODOR.DataProveder.Service;
 using PeldaLin.GARVODOR.BaseClasses;
-using PeldaLin.GARVODOR.Message.Service; 
 using PeldaLin.GARVODOR.FullBizStatusSrv;
-using PeldaLin.GARVODOR.ServiceContext;
 using PeldaLin.GARVODOR.GlobalInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Data;
-using PeldaLin.GARVODOR.PTBase.Service;
 using PeldaLin.GARVODOR.AppConfigService;
 using rutf.Data;
 using rutf;
 using rutf.ClientData;
-using PeldaLin.GARVODOR.BasicInfo.Service;
-using PeldaLin.GARVODOR.DeclareResult.Service;
 using DevExpress.XtraPrinting;
-using PeldaLin.GARVODOR.ServiceContext;
 using DevExpress.XtraGrid.Views.BandedGrid;
 namespace PeldaLin.GARVODOR.ZALTENIA
 {
