@@ -21,8 +21,6 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		private int m_hsbz = 0;
 		//修改时本条记录已保存的分配比例
 		private decimal m_oldFPBL = 0;
-		//修改时本条记录已保存的纳税人身份（证照类型、号码、国籍）
-		private string m_oldPerson = null;
 
 		private System.Windows.Forms.GroupBox grpNSR;
 		private System.Windows.Forms.Panel pnlRows;
@@ -195,12 +193,21 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		private DevExpress.XtraEditors.SpinEdit spinEdQTJSE;
 		private System.ComponentModel.Container components = null;
 
+		private FrmModCZZS()
+		{
+			InitializeComponent();
+			// 输入框取得焦点时滚动到可见处
+			foreach (Control ctr in this.pnlRows.Controls)
+			{
+				ctr.Enter += new System.EventHandler(this.spin_Enter);
+			}
+		}
+
 		/// <summary>
 		/// 添加本期申报数据
 		/// </summary>
-		public FrmModCZZS(UcCZZS grid, int hsbz)
+		public FrmModCZZS(UcCZZS grid, int hsbz) : this()
 		{
-			InitializeComponent();
 			m_grid = grid;
 			m_hsbz = hsbz;
 			m_isAdd = true;
@@ -223,9 +230,8 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		/// <summary>
 		/// 修改表格中 CID 为 param.CID 的申报数据
 		/// </summary>
-		public FrmModCZZS(FormParams param, UcCZZS grid)
+		public FrmModCZZS(FormParams param, UcCZZS grid) : this()
 		{
-			InitializeComponent();
 			m_grid = grid;
 			m_hsbz = param.HSBZ;
 			this.Text = "修改查账征收申报数据";
@@ -239,7 +245,6 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			}
 			ZALTENIA.SetDataRowToTextBox(this.Controls, m_dr);
 			m_oldFPBL = m_dr["HHRFPBL"] == DBNull.Value ? 0 : Convert.ToDecimal(m_dr["HHRFPBL"]);
-			m_oldPerson = GetPerson();
 			this.ucQYFB.LoadRows(ZALTENIA.GetCZZS_FB(param.CID));
 
 			// 焦点列对应的输入框取得焦点
@@ -1996,12 +2001,9 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		}
 		#endregion
 
-		/// <summary>
-		/// 纳税人身份：证照类型、证照号码、国籍
-		/// </summary>
-		private string GetPerson()
+		private void spin_Enter(object sender, System.EventArgs e)
 		{
-			return this.spinTxZZLX_DM.Text + "\n" + this.spinTxZZHM.Text + "\n" + this.spinTxGJ_DM.Text;
+			this.pnlRows.ScrollControlIntoView((Control)sender);
 		}
 
 		/// <summary>
@@ -2034,12 +2036,6 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 
 		private bool CheckData()
 		{
-			object start = this.spinDtStartTime_SKSSQX.EditValue;
-			object end = this.spinDtEndTime_SKSSQX.EditValue;
-			if (!(start is DateTime) || !(end is DateTime) || (DateTime)end < (DateTime)start)
-			{
-				return ShowError("税款所属期不正确！", this.spinDtStartTime_SKSSQX);
-			}
 			if (ZALTENIA.IsQjChar(this.spinTxZZHM.Text))
 			{
 				return ShowError("纳税人身份证照号码不能含有全角字符！", this.spinTxZZHM);
@@ -2049,7 +2045,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			{
 				return ShowError("合伙人分配比例不能超过" + maxFPBL.ToString("F2") + "！", this.spinEdHHRFPBL);
 			}
-			if (m_hsbz == 1 && GetPerson() != m_oldPerson
+			if (m_hsbz == 1 && m_isAdd
 				&& !ZALTENIA.CanHS(TableName, this.spinTxZZLX_DM.Text, this.spinTxZZHM.Text, this.spinTxGJ_DM.Text))
 			{
 				return ShowError("该纳税人本年度已有申报数据，不能重复申报！", this.spinTxZZHM);

@@ -635,6 +635,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			this.grdvPTBase.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.grdvPTBase_ShowingEditor);
 			this.grdvPTBase.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grdvFTBase_FocusedRowChanged);
 			this.grdvPTBase.DoubleClick += new System.EventHandler(this.txtDecimal_DoubleClick);
+			this.grdvPTBase.Click += new System.EventHandler(this.grdvPTBase_Click);
 			this.grdvPTBase.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.grdvPTBase_CellValueChanged);
 			this.grdvPTBase.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.grdvPTBase_CustomDrawRowIndicator);
 			this.grdvPTBase.ValidatingEditor += new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler(this.grdvPTBase_ValidatingEditor);

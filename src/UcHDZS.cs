@@ -470,6 +470,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             this.grdvPTBase.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.grdvPTBase_CustomDrawRowIndicator);
             this.grdvPTBase.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.grdvPTBase_CellValueChanged);
             this.grdvPTBase.DoubleClick += new System.EventHandler(this.txtDecimal_DoubleClick);
+            this.grdvPTBase.Click += new System.EventHandler(this.grdvPTBase_Click);
             // 
             // gridBand1
             // 

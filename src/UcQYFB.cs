@@ -17,6 +17,9 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		private DataGridViewTextBoxColumn colQYMC;
 		private DataGridViewTextBoxColumn colFPBL;
 		private DataGridViewTextBoxColumn colJE;
+		private Panel pnlButtons;
+		private Button btnAdd;
+		private Button btnDelete;
 		private DataTable m_dtQYFB;
 		private System.ComponentModel.Container components = null;
 
@@ -67,6 +70,21 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			}
 		}
 
+		private void btnAdd_Click(object sender, EventArgs e)
+		{
+			m_dtQYFB.Rows.Add(m_dtQYFB.NewRow());
+			this.dgvQYFB.Focus();
+			this.dgvQYFB.CurrentCell = this.dgvQYFB.Rows[this.dgvQYFB.Rows.Count - 1].Cells[0];
+		}
+
+		private void btnDelete_Click(object sender, EventArgs e)
+		{
+			if (this.dgvQYFB.CurrentRow != null)
+			{
+				((DataRowView)this.dgvQYFB.CurrentRow.DataBoundItem).Row.Delete();
+			}
+		}
+
 		private void dgvQYFB_DataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
 			MessageBox.Show("请输入数字！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -90,11 +108,16 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			this.colQYMC = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.colFPBL = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.colJE = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.pnlButtons = new System.Windows.Forms.Panel();
+			this.btnAdd = new System.Windows.Forms.Button();
+			this.btnDelete = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.dgvQYFB)).BeginInit();
+			this.pnlButtons.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// dgvQYFB
 			// 
+			this.dgvQYFB.AllowUserToAddRows = false;
 			this.dgvQYFB.AutoGenerateColumns = false;
 			this.dgvQYFB.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
 			this.colQYMC,
@@ -104,7 +127,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			this.dgvQYFB.Location = new System.Drawing.Point(0, 0);
 			this.dgvQYFB.Name = "dgvQYFB";
 			this.dgvQYFB.RowHeadersWidth = 24;
-			this.dgvQYFB.Size = new System.Drawing.Size(600, 120);
+			this.dgvQYFB.Size = new System.Drawing.Size(510, 120);
 			this.dgvQYFB.TabIndex = 0;
 			this.dgvQYFB.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvQYFB_DataError);
 			// 
@@ -129,12 +152,42 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			this.colJE.Name = "colJE";
 			this.colJE.Width = 140;
 			// 
+			// pnlButtons
+			// 
+			this.pnlButtons.Controls.Add(this.btnAdd);
+			this.pnlButtons.Controls.Add(this.btnDelete);
+			this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Right;
+			this.pnlButtons.Location = new System.Drawing.Point(510, 0);
+			this.pnlButtons.Name = "pnlButtons";
+			this.pnlButtons.Size = new System.Drawing.Size(90, 120);
+			this.pnlButtons.TabIndex = 1;
+			// 
+			// btnAdd
+			// 
+			this.btnAdd.Location = new System.Drawing.Point(8, 4);
+			this.btnAdd.Name = "btnAdd";
+			this.btnAdd.Size = new System.Drawing.Size(75, 25);
+			this.btnAdd.TabIndex = 0;
+			this.btnAdd.Text = "增加";
+			this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+			// 
+			// btnDelete
+			// 
+			this.btnDelete.Location = new System.Drawing.Point(8, 36);
+			this.btnDelete.Name = "btnDelete";
+			this.btnDelete.Size = new System.Drawing.Size(75, 25);
+			this.btnDelete.TabIndex = 1;
+			this.btnDelete.Text = "删除";
+			this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+			// 
 			// UcQYFB
 			// 
 			this.Controls.Add(this.dgvQYFB);
+			this.Controls.Add(this.pnlButtons);
 			this.Name = "UcQYFB";
 			this.Size = new System.Drawing.Size(600, 120);
 			((System.ComponentModel.ISupportInitialize)(this.dgvQYFB)).EndInit();
+			this.pnlButtons.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}
