@@ -51,8 +51,7 @@ namespace ZALTENIA.Tests
                     Assert.Equal(new[] { "添加", "修改", "删除", "打印", "退出" }, Ui.Offered(f));
                     Assert.Equal(1, Grid(f).Rows.Count);
                     Assert.Equal(1L, Data(f).Tables[0].Rows[0]["CID"]);
-                    Ui.Run(() => Ui.Click(f, "添加"), Ui.Answer(DialogResult.OK));
-                    Assert.Equal("每张综合申报表只能包含一条申报数据！", Ui.Messages.Single());
+                    Assert.False(Ui.ToolItem(f, "添加").Enabled);
                 }
             }
         }

@@ -29,7 +29,7 @@ namespace DevExpress.XtraBars
 		string caption = "", name = "";
 		BarItemVisibility visibility;
 		bool enabled = true;
-		internal readonly List<KeyValuePair<ToolStripItem, LinkPersistInfo>> Buttons = new List<KeyValuePair<ToolStripItem, LinkPersistInfo>>();
+		internal readonly List<LinkPersistInfo> Links = new List<LinkPersistInfo>();
 
 		public string Caption { get { return caption; } set { caption = value ?? ""; Apply(); } }
 		public string Name { get { return name; } set { name = value ?? ""; Apply(); } }
@@ -45,12 +45,13 @@ namespace DevExpress.XtraBars
 
 		internal void Apply()
 		{
-			foreach (var b in Buttons)
+			foreach (LinkPersistInfo link in Links)
 			{
-				b.Key.Text = caption;
-				b.Key.Name = name;
-				b.Key.Enabled = enabled;
-				b.Key.Available = visibility != BarItemVisibility.Never && b.Value.Visible;
+				link.Button.Text = caption;
+				link.Button.Name = name;
+				link.Button.Enabled = enabled;
+				link.Button.Available = visibility != BarItemVisibility.Never && link.Visible;
+				link.Bar.ShowSeparators();
 			}
 		}
 	}
@@ -80,6 +81,8 @@ namespace DevExpress.XtraBars
 		public Image Glyph { get; }
 		public BarLinkUserDefines UserDefine { get; }
 		public BarItemPaintStyle PaintStyle { get; }
+		internal ToolStripItem Button, Separator;
+		internal Bar Bar;
 	}
 
 	public class BarOptions
@@ -103,6 +106,18 @@ namespace DevExpress.XtraBars
 		public BarOptions OptionsBar { get; } = new BarOptions();
 		public bool Visible { get { return visible; } set { visible = value; if (Strip != null) Strip.Visible = value; } }
 
+		// A group's separator shows only between shown buttons.
+		internal void ShowSeparators()
+		{
+			bool any = false;
+			foreach (LinkPersistInfo link in LinksPersistInfo)
+			{
+				if (link.Button == null) continue;
+				if (link.Separator != null) link.Separator.Available = any && link.Button.Available;
+				any |= link.Button.Available;
+			}
+		}
+
 		internal ToolStrip Build()
 		{
 			Strip = new ToolStrip { Name = BarName, Text = Text, GripStyle = ToolStripGripStyle.Hidden, Visible = visible };
@@ -115,13 +130,15 @@ namespace DevExpress.XtraBars
 			}
 			foreach (LinkPersistInfo link in LinksPersistInfo)
 			{
-				if (link.BeginGroup && Strip.Items.Count > 0)
-					Strip.Items.Add(new ToolStripSeparator());
 				BarItem item = link.Item;
+				if (link.BeginGroup && Strip.Items.Count > 0)
+					Strip.Items.Add(link.Separator = new ToolStripSeparator());
 				var button = new ToolStripButton { Image = link.Glyph ?? item.LargeGlyph ?? item.Glyph };
 				button.TextImageRelation = item.CaptionAlignment == BarItemCaptionAlignment.Right ? TextImageRelation.ImageBeforeText : TextImageRelation.ImageAboveText;
 				button.Click += delegate { item.RaiseItemClick(); };
-				item.Buttons.Add(new KeyValuePair<ToolStripItem, LinkPersistInfo>(button, link));
+				link.Button = button;
+				link.Bar = this;
+				item.Links.Add(link);
 				item.Apply();
 				Strip.Items.Add(button);
 			}

@@ -340,6 +340,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			grid.Click += delegate(object s, EventArgs e) { Click?.Invoke(this, e); };
 			grid.CellPainting += Grid_CellPainting;
 			grid.DataBindingComplete += delegate { ShowFocus(); };
+			GridControl.HandleCreated += delegate { CheckCount(); };
 			Bind(true);
 		}
 
@@ -385,9 +386,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 			CheckFocus();
 		}
 
+		// Rows count once the grid control is created on screen, so a handler attached before the grid is shown hears the first count.
 		void CheckCount()
 		{
-			if (RowCount == lastCount) return;
+			if (GridControl == null || !GridControl.IsHandleCreated || RowCount == lastCount) return;
 			lastCount = RowCount;
 			RowCountChanged?.Invoke(this, EventArgs.Empty);
 		}
