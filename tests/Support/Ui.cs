@@ -34,7 +34,8 @@ namespace ZALTENIA.Tests
         /// <summary>
         /// Runs the action; each modal form it opens goes, in turn, to the next handler (a message box
         /// counts as a form: Text(f) gives its message). A handler runs from the dialog's message loop, so it
-        /// may open further dialogs. Fails when a dialog opens with no handler left or a handler is left unused.
+        /// may open further dialogs. Fails when a dialog opens with no handler left or a handler is left unused, or
+        /// when dialogs are still open after 30 seconds (they are closed).
         /// </summary>
         public static void Run(Action action, params Action<Form>[] handlers)
         {
@@ -43,8 +44,15 @@ namespace ZALTENIA.Tests
             HashSet<Form> seen = new HashSet<Form>();
             string error = null;
             Timer timer = new Timer { Interval = 50 };
+            System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
             timer.Tick += delegate
             {
+                if (clock.Elapsed.TotalSeconds > 30)
+                {
+                    error = error ?? "timed out with dialogs open";
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList()) open.DialogResult = DialogResult.Cancel;
+                    return;
+                }
                 Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !seen.Contains(x));
                 if (f == null) return;
                 seen.Add(f);
@@ -56,7 +64,11 @@ namespace ZALTENIA.Tests
                     return;
                 }
                 Action<Form> handler = queue.Dequeue();
-                f.BeginInvoke(new Action(() => handler(f)));
+                f.BeginInvoke(new Action(() =>
+                {
+                    try { handler(f); }
+                    catch (Exception ex) { error = error ?? ex.ToString(); f.DialogResult = DialogResult.Cancel; }
+                }));
             };
             timer.Start();
             try
