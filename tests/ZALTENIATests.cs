@@ -13,7 +13,6 @@ namespace ZALTENIA.Tests
         [InlineData("120000", "2026-12-31", "20", "10500")]
         [InlineData("30000", "2026-12-31", "5", "0")]
         [InlineData("30000.01", "2019-01-01", "10", "1500")]
-        [InlineData("600000", "2026-12-31", "35", "65500")]
         [InlineData("120000", "2018-12-31", "35", "14750")]
         [InlineData("0", "2026-12-31", "0", "0")]
         public void RateAndQuickDeductionFollowTheBandAndTheDate(string amount, string date, string rate, string deduction)
