@@ -20,16 +20,6 @@ namespace ZALTENIA.Tests
             return Ui.Find(dlg, name).Text;
         }
 
-        static void Ok(Form dlg)
-        {
-            ((Button)Ui.Find(dlg, "btnOK")).PerformClick();
-        }
-
-        static DataTable Enterprises(Form dlg)
-        {
-            return (DataTable)Ui.All<DataGridView>(dlg).Single().DataSource;
-        }
-
         static DataRow Stored(TestEnv env, int hsbz = 0)
         {
             return env.Query("select * from GARVODOR_ZALTENIA_CZZS_ZB where cYear = '2026' and cPeriod = '12' and NSRDZDAH = 3701000001 and SBLSH = 1 and HSBZ = " + hsbz).Rows.Cast<DataRow>().Single();
@@ -49,7 +39,7 @@ namespace ZALTENIA.Tests
                 Ui.Run(() => Ui.Click(f, "添加"), dlg =>
                 {
                     Set(dlg, "spinEdXSYYSR", 500000);
-                    Enterprises(dlg).Rows.Add("甲企业", 30m, 5000m);
+                    Ui.Enterprises(dlg).Rows.Add("甲企业", 30m, 5000m);
                     ((Button)Ui.Find(dlg, "btnCancel")).PerformClick();
                 });
                 Assert.Equal(0L, env.Scalar("select count(*) from GARVODOR_ZALTENIA_CZZS_ZB"));
@@ -63,9 +53,9 @@ namespace ZALTENIA.Tests
                     Set(dlg, "spinEdXSYYSR", 500000);
                     Set(dlg, "spinEdLRZE", 130000);
                     Set(dlg, "spinEdYNSSDE", 120000);
-                    Enterprises(dlg).Rows.Add("甲企业", 30m, 5000m);
-                    Enterprises(dlg).Rows.Add("乙企业", 20m, 3000m);
-                    Ok(dlg);
+                    Ui.Enterprises(dlg).Rows.Add("甲企业", 30m, 5000m);
+                    Ui.Enterprises(dlg).Rows.Add("乙企业", 20m, 3000m);
+                    Ui.Ok(dlg);
                 });
                 DataRow r = Stored(env);
                 Assert.Equal(new[] { "张三", "2026-01-01", "2026-12-31" }, new[] { "NSRMC", "StartTime_SKSSQX", "EndTime_SKSSQX" }.Select(c => r[c]));
@@ -90,10 +80,10 @@ namespace ZALTENIA.Tests
                     {
                         Assert.Equal("500000.00", Get(dlg, "spinEdXSYYSR"));
                         Assert.Equal("2026-12-31", Get(dlg, "spinDtEndTime_SKSSQX"));
-                        Assert.Equal(2, Enterprises(dlg).Rows.Count);
-                        Enterprises(dlg).Rows[1].Delete();
+                        Assert.Equal(2, Ui.Enterprises(dlg).Rows.Count);
+                        Ui.Enterprises(dlg).Rows[1].Delete();
                         Set(dlg, "spinEdYNSSDE", 400000);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                     });
                     DataRow r = Stored(env);
                     Assert.Equal(new[] { 500000m, 400000m, 30m, 40500m, 79500m }, new[] { "XSYYSR", "YNSSDE", "SYSL", "SSKCS", "YNSDSE" }.Select(c => Convert.ToDecimal(r[c])));
@@ -103,7 +93,7 @@ namespace ZALTENIA.Tests
                     {
                         Assert.Equal("400000.00", Get(dlg, "spinEdYNSSDE"));
                         Set(dlg, "spinEdXSYYSR", 1);
-                        Enterprises(dlg).Rows.Clear();
+                        Ui.Enterprises(dlg).Rows.Clear();
                         ((Button)Ui.Find(dlg, "btnCancel")).PerformClick();
                     });
                     Assert.Equal(500000m, Convert.ToDecimal(Stored(env)["XSYYSR"]));
@@ -147,13 +137,13 @@ namespace ZALTENIA.Tests
                     Ui.Run(() => Ui.Click(f, "添加"), dlg =>
                     {
                         Set(dlg, "spinTxZZHM", "３７０１");
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                         Assert.True(dlg.Visible);
                         Set(dlg, "spinTxZZHM", "3701");
                         Set(dlg, "spinEdHHRFPBL", 41);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                         Set(dlg, "spinEdHHRFPBL", 40);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                     }, Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK));
                     Assert.Equal(new[] { "纳税人身份证照号码不能含有全角字符！", "合伙人分配比例不能超过40.00！" }, Ui.Messages);
                     Assert.Equal(40m, Convert.ToDecimal(Stored(env)["HHRFPBL"]));
@@ -161,9 +151,9 @@ namespace ZALTENIA.Tests
                     Ui.Run(() => Ui.Click(f, "修改"), dlg =>
                     {
                         Set(dlg, "spinEdHHRFPBL", 41);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                         Set(dlg, "spinEdHHRFPBL", 39);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                     }, Ui.Answer(DialogResult.OK));
                     Assert.Equal("合伙人分配比例不能超过40.00！", Ui.Messages.Single());
                     Assert.Equal(39m, Convert.ToDecimal(Stored(env)["HHRFPBL"]));
@@ -184,10 +174,10 @@ namespace ZALTENIA.Tests
                         Set(dlg, "spinTxZZLX_DM", "01");
                         Set(dlg, "spinTxZZHM", "A1");
                         Set(dlg, "spinTxGJ_DM", "156");
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                         Assert.True(dlg.Visible);
                         Set(dlg, "spinTxZZHM", "A2");
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                     }, Ui.Answer(DialogResult.OK));
                     Assert.Equal("该纳税人本年度已有申报数据，不能重复申报！", Ui.Messages.Single());
                     Assert.Equal("A2", Stored(env, 1)["ZZHM"]);
@@ -196,7 +186,7 @@ namespace ZALTENIA.Tests
                     Ui.Run(() => Ui.Click(f, "修改"), dlg =>
                     {
                         Set(dlg, "spinEdXSYYSR", 10);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                     });
                     Assert.Equal(10m, Convert.ToDecimal(Stored(env, 1)["XSYYSR"]));
                 }

@@ -15,16 +15,6 @@ namespace ZALTENIA.Tests
             Ui.Find(dlg, "spinEd" + column).Text = value.ToString();
         }
 
-        static void Ok(Form dlg)
-        {
-            ((Button)Ui.Find(dlg, "btnOK")).PerformClick();
-        }
-
-        static DataTable Enterprises(Form dlg)
-        {
-            return (DataTable)Ui.All<DataGridView>(dlg).Single().DataSource;
-        }
-
         /// <summary>The return of the current period, taxpayer, serial and HSBZ 0.</summary>
         static DataRow Stored(TestEnv env)
         {
@@ -48,8 +38,8 @@ namespace ZALTENIA.Tests
                     Set(dlg, "HDSL", 20);
                     Set(dlg, "SCJYSDE", 200000);
                     Assert.Equal("20", Ui.Find(dlg, "spinEdSL").Text);
-                    Enterprises(dlg).Rows.Add("甲企业", 30m, 5000m);
-                    Ok(dlg);
+                    Ui.Enterprises(dlg).Rows.Add("甲企业", 30m, 5000m);
+                    Ui.Ok(dlg);
                 });
                 DataRow r = Stored(env);
                 Assert.Equal(new[] { 1000000m, 20m, 200000m, 20m, 10500m, 29500m },
@@ -74,9 +64,9 @@ namespace ZALTENIA.Tests
                     Ui.Run(() => Ui.Click(f, "修改"), dlg =>
                     {
                         Assert.Equal("500000.00", Ui.Find(dlg, "spinEdSRZE").Text);
-                        Assert.Equal("甲企业", Enterprises(dlg).Rows.Cast<DataRow>().Single()["QYMC"]);
+                        Assert.Equal("甲企业", Ui.Enterprises(dlg).Rows.Cast<DataRow>().Single()["QYMC"]);
                         Set(dlg, "SCJYSDE", 400000);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                     });
                     DataRow r = Stored(env);
                     Assert.Equal(new[] { 400000m, 30m, 40500m, 79500m }, new[] { "SCJYSDE", "SL", "KCS", "YNSDE" }.Select(c => Convert.ToDecimal(r[c])));
@@ -103,7 +93,7 @@ namespace ZALTENIA.Tests
                 Ui.Run(() => Ui.Click(f, "添加"), dlg =>
                 {
                     Set(dlg, "SCJYSDE", 200000);
-                    Enterprises(dlg).Rows.Add("甲企业", 30m, 5000m);
+                    Ui.Enterprises(dlg).Rows.Add("甲企业", 30m, 5000m);
                     ((Button)Ui.Find(dlg, "btnCancel")).PerformClick();
                 });
                 Assert.Equal(0L, env.Scalar("select count(*) from GARVODOR_ZALTENIA_HDZS_ZB"));
@@ -124,10 +114,10 @@ namespace ZALTENIA.Tests
                     Ui.Run(() => Ui.Click(f, "添加"), dlg =>
                     {
                         Set(dlg, "FPBL", 41);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                         Assert.True(dlg.Visible);
                         Set(dlg, "FPBL", 40);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                     }, Ui.Answer(DialogResult.OK));
                     Assert.Equal("分配比例不能大于40.00！", Ui.Messages.Single());
                     Assert.Equal(40m, Convert.ToDecimal(Stored(env)["FPBL"]));
@@ -135,9 +125,9 @@ namespace ZALTENIA.Tests
                     Ui.Run(() => Ui.Click(f, "修改"), dlg =>
                     {
                         Set(dlg, "FPBL", 41);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                         Set(dlg, "FPBL", 39);
-                        Ok(dlg);
+                        Ui.Ok(dlg);
                     }, Ui.Answer(DialogResult.OK));
                     Assert.Equal("分配比例不能大于40.00！", Ui.Messages.Single());
                     Assert.Equal(39m, Convert.ToDecimal(Stored(env)["FPBL"]));

@@ -123,6 +123,18 @@ namespace ZALTENIA.Tests
             return All<ToolStrip>(form).SelectMany(t => t.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Text == caption);
         }
 
+        /// <summary>Presses a dialog's OK button (btnOK).</summary>
+        public static void Ok(Form dlg)
+        {
+            ((Button)Find(dlg, "btnOK")).PerformClick();
+        }
+
+        /// <summary>The other-enterprise rows that a dialog's list edits.</summary>
+        public static System.Data.DataTable Enterprises(Form dlg)
+        {
+            return (System.Data.DataTable)All<DataGridView>(dlg).Single().DataSource;
+        }
+
         /// <summary>Every control of type T under the control.</summary>
         public static IEnumerable<T> All<T>(Control root) where T : Control
         {
