@@ -87,7 +87,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             this.xrTableCell279.Name = "xrTableCell279";
             this.xrTableCell279.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrTableCell279.ParentStyleUsing.UseBorders = false;
-            this.xrTableCell279.Size = new System.Drawing.Size(50, 30);
+            this.xrTableCell279.Size = new System.Drawing.Size(50, 40);
             this.xrTableCell279.Text = "24";
             this.xrTableCell279.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrtKKCDJYGYJJXJZ.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top;
@@ -95,14 +95,14 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             this.xrtKKCDJYGYJJXJZ.Name = "xrtKKCDJYGYJJXJZ";
             this.xrtKKCDJYGYJJXJZ.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrtKKCDJYGYJJXJZ.ParentStyleUsing.UseBorders = false;
-            this.xrtKKCDJYGYJJXJZ.Size = new System.Drawing.Size(146, 30);
+            this.xrtKKCDJYGYJJXJZ.Size = new System.Drawing.Size(146, 40);
             this.xrtKKCDJYGYJJXJZ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrTableCell228.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top;
             this.xrTableCell228.Location = new System.Drawing.Point(504, 0);
             this.xrTableCell228.Name = "xrTableCell228";
             this.xrTableCell228.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrTableCell228.ParentStyleUsing.UseBorders = false;
-            this.xrTableCell228.Size = new System.Drawing.Size(252, 30);
+            this.xrTableCell228.Size = new System.Drawing.Size(252, 40);
             this.xrTableCell228.Text = "      (9)投资者的工资";
             this.xrTableCell228.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell330.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top;
@@ -110,7 +110,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             this.xrTableCell330.Name = "xrTableCell330";
             this.xrTableCell330.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrTableCell330.ParentStyleUsing.UseBorders = false;
-            this.xrTableCell330.Size = new System.Drawing.Size(60, 30);
+            this.xrTableCell330.Size = new System.Drawing.Size(60, 40);
             this.xrTableCell330.Text = "60";
             this.xrTableCell330.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrtTZZDGZ.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right;
@@ -118,7 +118,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             this.xrtTZZDGZ.Name = "xrtTZZDGZ";
             this.xrtTZZDGZ.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrtTZZDGZ.ParentStyleUsing.UseBorders = false;
-            this.xrtTZZDGZ.Size = new System.Drawing.Size(192, 30);
+            this.xrtTZZDGZ.Size = new System.Drawing.Size(192, 40);
             this.xrtTZZDGZ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 
             #endregion

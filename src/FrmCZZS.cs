@@ -136,6 +136,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		/// </summary>
 		public FrmCZZS(string _Year, string _Month,int _HSBZ)
 		{
+			this.ihsbz = _HSBZ;
 			this.ImeMode = ImeMode.NoControl;
 
 			InitializeComponent();
@@ -289,6 +290,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			}
             FrmModCZZS frmAdd = new FrmModCZZS(this.m_grid, this.ihsbz);
 			frmAdd.ShowDialog();
+			frmAdd.Dispose();
 		}
 
 		private void LocalBaseGrid()
@@ -394,8 +396,9 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 				}
 
 			}
-			catch
+			catch(Exception ex)
 			{
+				MessageDialog.Show(1070110, ex.Message);
 			}
 		}
 

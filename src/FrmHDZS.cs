@@ -156,6 +156,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
         /// </summary>
         public FrmHDZS(string _Year, string _Month, int _HSBZ)
         {
+            ihsbz = _HSBZ;
             this.ImeMode = ImeMode.NoControl;
             InitializeComponent();
             bar1.Visible = true;
@@ -318,6 +319,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 
             frmModHDZS fForm = new frmModHDZS(m_grid, ihsbz);
             fForm.ShowDialog();
+            fForm.Dispose();
         }
         #endregion
 
@@ -441,8 +443,9 @@ namespace PeldaLin.GARVODOR.ZALTENIA
                     isSuccessSave = false;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageDialog.Show(1070110, ex.Message);
             }
         }
 

@@ -922,9 +922,10 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			// only the row, and that name is the only table name it can find on it.
 			dr.Table.TableName = "GARVODOR_ZALTENIA_CZZS_ZB";
 			bool res = DataPerdure.DeleteDataRow(dr);
-			// The row leaves the local table whatever the value of res. A failed database delete
-			// still hides the row until the next load. Once removed, the row is detached, so a
-			// later UpdateData sends no delete for it.
+			// A failed database delete throws, so the row stays in the local table and the caller
+			// reports the failure. Once removed, the row is detached, so a later UpdateData sends
+			// no delete for it.
+			if (!res) throw new Exception("数据库中的记录没有删除");
 			dr.Table.Rows.Remove(dr);
 		}
 		public bool UpdateData()
@@ -1101,6 +1102,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		{
 			Form f = new FrmModCZZS(param,this);
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 		public void CallPrint()
@@ -1112,6 +1114,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 
 			frmZALTENIAPrintPreview fp = new frmZALTENIAPrintPreview(this,focusedRow);
 			fp.ShowDialog();
+			fp.Dispose();
 		}
 
 

@@ -791,10 +791,11 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		{
 			// This is the ID stored by the last click on a row.
 			long cid=focusCid;
-			// The table name is set before DeleteDataRow is called. Afterwards the row is removed
-			// from the local table whatever that call returns, so it leaves the grid either way.
+			// The table name is set before DeleteDataRow is called. When that call deletes nothing,
+			// the row stays in the local table and the caller reports the failure.
 			dr.Table.TableName = "GARVODOR_ZALTENIA_HDZS_ZB";
 			bool alInt = DataPerdure.DeleteDataRow(dr);
+			if (!alInt) throw new Exception("数据库中的记录没有删除");
 			dr.Table.Rows.Remove(dr);
 		}
 
@@ -946,6 +947,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             // dataset while open.
             Form f = new frmModHDZS(param, this);
             f.ShowDialog();
+            f.Dispose();
         }        
         #endregion
 
@@ -960,6 +962,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			// The preview form is given this control and the focused row handle.
 			frmZALTENIAPrintPreview frmTemp = new frmZALTENIAPrintPreview(this,currRowHandle);
 			frmTemp.ShowDialog();
+			frmTemp.Dispose();
         }
 
         private void grdvFTBase_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

@@ -18,9 +18,8 @@ namespace PeldaLin.GARVODOR.ZALTENIA
     public class ZALTENIA
     {
         /// <summary>
-        /// Captured once when the type is first used. If the current taxpayer changes later,
-        /// GetStartDate still filters by this first value, while the other queries read SysInfo at
-        /// call time.
+        /// Captured once when the type is first used. The queries read SysInfo.CurrentNSRDZDAH at
+        /// call time instead, so they follow a change of the current taxpayer.
         /// </summary>
         private static decimal _NSRDZDAH = SysInfo.CurrentNSRDZDAH;
         private static int currentSerNo = Singleton<FullBizStatusService>.Instance.ApplySerNo;
@@ -92,7 +91,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             // checking the count. It also throws if HZDJRQ is null or not parseable, since
             // DateTime.Parse uses the current culture.
             DateTime startDate;
-            string strSql = "SELECT HZDJRQ FROM GARVODOR_KJYWRJCXX where NSRDZDAH = " + _NSRDZDAH + "  ";
+            string strSql = "SELECT HZDJRQ FROM GARVODOR_KJYWRJCXX where NSRDZDAH = " + SysInfo.CurrentNSRDZDAH + "  ";
 
             DataProveder.Service.DataProviderService dps = Singleton<DataProveder.Service.DataProviderService>.Instance;
             DataSet ds = dps.QueryData(strSql);
@@ -284,10 +283,9 @@ namespace PeldaLin.GARVODOR.ZALTENIA
                 else
                 {
                     // Subtracting 65248 (0xFEE0) maps the full-width forms U+FF01 to U+FF5E back
-                    // onto ASCII 33 to 126. Any character with code 65280 or above passes this
-                    // test, not only that range.
+                    // onto ASCII 33 to 126. Half-width forms above that range do not count.
                     int ascii = ((int)chars[i]) - 65248;
-                    if (ascii >= 32) //ascii是全角的ascii码
+                    if (ascii >= 32 && ascii <= 126) //ascii是全角的ascii码
                     {
                         return true;
                     }
@@ -345,11 +343,11 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             if (SysInfo.DBType == DataBaseType.Oracle)//在Oracle中
 
             {
-                // This branch wraps the date in # delimiters, while the other branch uses quoted
-                // literals.
+                // Oracle compares dates, so this branch turns the yyyy-MM-dd text into one with
+                // to_date, while the other branch compares quoted text.
                 sql = "select SL from GARVODOR_DM_SL where LXDM='" + EscapeSql(LXDM) + "' and hsbz='Y' and yxbz='Y' and xybz='Y' and  SLXX< "
                  + SDE + " and SLSX>=" + SDE +
-                 " and YYQSRQ <=#" + EscapeSql(SLSSKCSSSQ) + "# and (YYJZRQ  is null  or  YYJZRQ >=#" + EscapeSql(SLSSKCSSSQ) + "#)";
+                 " and YYQSRQ <=to_date('" + EscapeSql(SLSSKCSSSQ) + "','yyyy-mm-dd') and (YYJZRQ  is null  or  YYJZRQ >=to_date('" + EscapeSql(SLSSKCSSSQ) + "','yyyy-mm-dd'))";
 
             }
             else
@@ -388,7 +386,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             {
                 sql = " select KCS from GARVODOR_DM_SL where LXDM='" + EscapeSql(LXDM) + "' and hsbz='Y' and yxbz='Y' and xybz='Y' and  SLXX<"
                  + SDE + " and SLSX>=" + SDE +
-                 " and YYQSRQ <=#" + EscapeSql(SLSSKCSSSQ) + "# and (YYJZRQ  is null  or  YYJZRQ >=#" + EscapeSql(SLSSKCSSSQ) + "#)";
+                 " and YYQSRQ <=to_date('" + EscapeSql(SLSSKCSSSQ) + "','yyyy-mm-dd') and (YYJZRQ  is null  or  YYJZRQ >=to_date('" + EscapeSql(SLSSKCSSSQ) + "','yyyy-mm-dd'))";
 
             }
             else

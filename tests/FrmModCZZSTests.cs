@@ -76,8 +76,10 @@ namespace ZALTENIA.Tests
                 env.Exec("insert into GARVODOR_ZALTENIA_CZZS_FB (CID, ZB_CID, QYMC, FPBL, JE) values (8, 7, '甲企业', 50, 1000), (9, 7, '乙企业', 10, 100)");
                 using (FrmCZZS f = Open())
                 {
+                    Ui.ClickCell(f, "YNSSDE");
                     Ui.Run(() => Ui.Click(f, "修改"), dlg =>
                     {
+                        Assert.Equal("spinEdYNSSDE", dlg.ActiveControl.Name);
                         Assert.Equal("500000.00", Get(dlg, "spinEdXSYYSR"));
                         Assert.Equal("2026-12-31", Get(dlg, "spinDtEndTime_SKSSQX"));
                         Assert.Equal(2, Ui.Enterprises(dlg).Rows.Count);

@@ -61,8 +61,10 @@ namespace ZALTENIA.Tests
                 env.Exec("insert into GARVODOR_ZALTENIA_HDZS_FB (CID, ZB_CID, QYMC, FPBL, JE) values (8, 7, '甲企业', 50, 1000)");
                 using (FrmHDZS f = Open())
                 {
+                    Ui.ClickCell(f, "SCJYSDE");
                     Ui.Run(() => Ui.Click(f, "修改"), dlg =>
                     {
+                        Assert.Equal("spinEdSCJYSDE", dlg.ActiveControl.Name);
                         Assert.Equal("500000.00", Ui.Find(dlg, "spinEdSRZE").Text);
                         Assert.Equal("甲企业", Ui.Enterprises(dlg).Rows.Cast<DataRow>().Single()["QYMC"]);
                         Set(dlg, "SCJYSDE", 400000);

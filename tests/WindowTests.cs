@@ -99,6 +99,11 @@ namespace ZALTENIA.Tests
                     Assert.True(Ui.ToolItem(f, "删除").Available);
                     Assert.True(Ui.Find(f, "panel2").Enabled);
                 }
+                // Opened for a year and month outside the history view, the window checks its own HSBZ.
+                using (Form f = Ui.Show(kind == "CZZS" ? (Form)new FrmCZZS("2026", "12", 1) : new FrmHDZS("2026", "12", 1)))
+                {
+                    Assert.False(Ui.Find(f, "panel2").Enabled);
+                }
             }
         }
 

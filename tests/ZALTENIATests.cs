@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using PeldaLin.GARVODOR.GlobalInfo;
 using PeldaLin.GARVODOR.ZALTENIA;
 using Xunit;
 using Z = PeldaLin.GARVODOR.ZALTENIA.ZALTENIA;
@@ -68,6 +69,10 @@ namespace ZALTENIA.Tests
                 Assert.True(Z.DeleteCZZS_FB(7));
                 Assert.Equal(1L, env.Scalar("select count(*) from GARVODOR_ZALTENIA_HDZS_FB"));
                 Assert.Equal(0L, env.Scalar("select count(*) from GARVODOR_ZALTENIA_CZZS_FB"));
+
+                env.Exec("insert into GARVODOR_KJYWRJCXX (NSRDZDAH, HZDJRQ) values (3702000002, '2020-05-01')");
+                SysInfo.CurrentNSRDZDAH = 3702000002m;
+                Assert.Equal(new DateTime(2020, 5, 1), Z.GetStartDate());
             }
         }
 

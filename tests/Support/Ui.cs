@@ -123,6 +123,14 @@ namespace ZALTENIA.Tests
             return All<ToolStrip>(form).SelectMany(t => t.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Text == caption);
         }
 
+        /// <summary>Clicks the first row's cell of that column in the form's grid.</summary>
+        public static void ClickCell(Form form, string field)
+        {
+            DataGridView grid = All<DataGridView>(form).Single();
+            grid.CurrentCell = grid.Rows[0].Cells[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index];
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>Presses a dialog's OK button (btnOK).</summary>
         public static void Ok(Form dlg)
         {
