@@ -236,13 +236,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			m_hsbz = param.HSBZ;
 			this.Text = "修改查账征收申报数据";
 
-			foreach (DataRow dr in grid.GridDataSet.Tables[0].Rows)
-			{
-				if (dr.RowState != DataRowState.Deleted && Convert.ToInt64(dr["CID"]) == param.CID)
-				{
-					m_dr = dr;
-				}
-			}
+			m_dr = grid.GridDataSet.Tables[0].Rows.Find(param.CID);
 			ZALTENIA.SetDataRowToTextBox(this.Controls, m_dr);
 			m_oldFPBL = m_dr["HHRFPBL"] == DBNull.Value ? 0 : Convert.ToDecimal(m_dr["HHRFPBL"]);
 			this.ucQYFB.LoadRows(ZALTENIA.GetCZZS_FB(param.CID));
@@ -2088,14 +2082,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			}
 			if (error != null)
 			{
-				if (m_isAdd)
-				{
-					m_grid.GridDataSet.Tables[0].Rows.Remove(m_dr);
-				}
-				else
-				{
-					m_dr.RejectChanges();
-				}
+				m_dr.RejectChanges();
 				MessageDialog.Show(1070110, error);
 				return;
 			}
@@ -2103,7 +2090,6 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			ZALTENIA.DeleteCZZS_FB(cid);
 			this.ucQYFB.SaveRows("GARVODOR_ZALTENIA_CZZS_FB", cid);
 			this.DialogResult = DialogResult.OK;
-			this.Close();
 		}
 	}
 }

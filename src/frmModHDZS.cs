@@ -144,14 +144,22 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			{
 				m_grid.GridDataSet.Tables[0].Rows.Add(m_dr);
 			}
+			string error = null;
 			try
 			{
-				m_grid.UpdateData();
+				if (!m_grid.UpdateData())
+				{
+					error = "";
+				}
 			}
 			catch (Exception ex)
 			{
-				m_grid.GridDataSet.RejectChanges();
-				MessageDialog.Show(1070110, ex.Message);
+				error = ex.Message;
+			}
+			if (error != null)
+			{
+				m_dr.RejectChanges();
+				MessageDialog.Show(1070110, error);
 				return;
 			}
 			long cid = Convert.ToInt64(m_dr["CID"]);
