@@ -799,11 +799,11 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             this.xrTableCell258.Name = "xrTableCell258";
             this.xrTableCell258.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrTableCell258.ParentStyleUsing.UseBorders = false;
-        InitializeComponentPart2();
-        InitializeComponentPart3();
-        InitializeComponentPart4();
-        InitializeComponentPart5();
-        InitializeComponentPart6();
+        InitializeLines3To12();
+        InitializeLines13To22();
+        InitializeLines23To32();
+        InitializeLines33To36AndFooter();
+        InitializeReportHeaderAndPage();
 		}
 	}
 }

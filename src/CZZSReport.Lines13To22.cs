@@ -15,7 +15,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
         /// Cell widths 308+50+146+252+60+192 must sum to each row's 1008; only last-column cells
         /// draw right borders.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeLines13To22()
         {
             this.xrTableCell268.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)));
             this.xrTableCell268.Location = new System.Drawing.Point(308, 0);

@@ -7,7 +7,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
         /// <summary>
         /// Header rows span x 42 to 1050, inside A3 printable width 1169−39−39=1091.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeReportHeaderAndPage()
         {
             {
                 this.xrTableCell131.Size = new System.Drawing.Size(0x4c, 40);

@@ -2,7 +2,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA {
     
     
     public partial class CZZSReport : DevExpress.XtraReports.UI.XtraReport {
-        private void InitializeComponentPart2() {
+        private void InitializeLines3To12() {
             this.xrTableCell258.Size = new System.Drawing.Size(50, 30);
             this.xrTableCell258.Text = "3";
             this.xrTableCell258.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;

@@ -8,7 +8,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 	/// <summary>
 	/// Each row's cell widths must total 1008, e.g. 308+50+146+252+60+192.
 	/// </summary>
-	private void InitializeComponentPart5()
+	private void InitializeLines33To36AndFooter()
         {
 this.xrTableCell339.Location = new System.Drawing.Point(756, 0);
 			this.xrTableCell339.Name = "xrTableCell339";

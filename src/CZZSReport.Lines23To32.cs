@@ -7,9 +7,8 @@ namespace PeldaLin.GARVODOR.ZALTENIA
         /// <summary>
         /// 在 <see cref="InitializeComponent"/> 方法中的设计器支持 - <b>不要修改它的内容</b>。
         /// 请重新生成设计文档以生成这个方法的新内容。
-        /// PART 4.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeLines23To32()
         {
             #region xrTableRow25
 
