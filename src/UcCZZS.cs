@@ -67,8 +67,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			// The "d" mask with Len sets a digit count for integers, so Len 5 gives "d5". The
 			// display still uses "N", which adds group separators and the culture's decimal
 			// places.
-			string fstr="d"+Len.ToString();
-			txt.Mask.EditMask=fstr; 
+			txt.Mask.EditMask="d"+Len.ToString();
 			txt.Mask.MaskType= DevExpress.XtraEditors.Mask.MaskType.Numeric;
 			txt.Spin+=new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txtInteger_Spin);
 			return txt;
@@ -98,8 +97,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			txt.EditFormat.FormatType=DevExpress.Utils.FormatType.Numeric;
 			// The "f" mask with Len sets the number of decimal places, so Len 2 gives "f2".
 			// MaxLength stays capped at 12 characters whatever Len is.
-			string fstr="f"+Len.ToString();
-			txt.Mask.EditMask=fstr; 
+			txt.Mask.EditMask="f"+Len.ToString();
 			txt.Mask.MaskType= DevExpress.XtraEditors.Mask.MaskType.Numeric;
 			// A double-click inside the editor goes to the grid handler, so it opens the dialog
 			// just as a double-click on the row does.
@@ -186,8 +184,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			txt.DisplayFormat.FormatType=DevExpress.Utils.FormatType.Numeric; 
 			txt.EditFormat.FormatString="N";
 			txt.EditFormat.FormatType=DevExpress.Utils.FormatType.Numeric;
-			string fstr="f"+Len.ToString();
-			txt.Mask.EditMask=fstr; 
+			txt.Mask.EditMask="f"+Len.ToString();
 			txt.ShowCloseButton = false;
 			return txt;
 		}
@@ -442,13 +439,13 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			{
 				rowfiter="1=1";
 			}
-			System.Collections.ArrayList m_gettersdos = new ArrayList();
-			m_gettersdos.Add("CID");
+			System.Collections.ArrayList keyColumns = new ArrayList();
+			keyColumns.Add("CID");
 			// Loads the rows of GARVODOR_ZALTENIA_CZZS_ZB that match the filter, with CID as the key
 			// column, and binds the grid to the first table's default view. The grid shows data
 			// only after this constructor runs, because the parameterless one leaves m_dsTZData
 			// null and any access to GridDataSet then throws.
-			m_dsTZData = DataAccess.getDataSet("GARVODOR_ZALTENIA_CZZS_ZB" ,rowfiter,m_gettersdos);
+			m_dsTZData = DataAccess.getDataSet("GARVODOR_ZALTENIA_CZZS_ZB" ,rowfiter,keyColumns);
 			grdPTBase.DataSource = m_dsTZData.Data.Tables[0].DefaultView;
 
 			// Read once at construction. When it is true, double-click never opens the edit

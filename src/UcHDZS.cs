@@ -9,7 +9,6 @@ using PeldaLin.GARVODOR.BaseClasses;
 using PeldaLin.GARVODOR.FullBizStatusSrv;
 using PeldaLin.GARVODOR.GlobalInfo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
 using System.Data;
 using PeldaLin.GARVODOR.AppConfigService;
 using rutf.Data;
@@ -155,7 +154,6 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			txtDate.NullDate = "";
 			txtDate.ShowToday = false;//不显示今天
 			txtDate.ShowClear=false;
-			DateTime dts=System.DateTime.Today;
 			return txtDate;
 		}
 		/// <summary>
@@ -789,13 +787,11 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		/// </summary>
 		public void Delete(System.Data.DataRow dr)
 		{
-			// This is the ID stored by the last click on a row.
-			long cid=focusCid;
 			// The table name is set before DeleteDataRow is called. When that call deletes nothing,
 			// the row stays in the local table and the caller reports the failure.
 			dr.Table.TableName = "GARVODOR_ZALTENIA_HDZS_ZB";
-			bool alInt = DataPerdure.DeleteDataRow(dr);
-			if (!alInt) throw new Exception("数据库中的记录没有删除");
+			bool deleted = DataPerdure.DeleteDataRow(dr);
+			if (!deleted) throw new Exception("数据库中的记录没有删除");
 			dr.Table.Rows.Remove(dr);
 		}
 
@@ -1023,7 +1019,6 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 
         private void grdvPTBase_OnGotFocus(object sender, DevExpress.XtraGrid.Views.Base.RowEventArgs e)
         {
-            int i = e.RowHandle;
         }
 
         private void grdvPTBase_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
