@@ -6,7 +6,6 @@ using PeldaLin.GARVODOR.BaseClasses;
 using PeldaLin.GARVODOR.AppConfigService;
 using PeldaLin.GARVODOR.DataProveder.Service;
 using PeldaLin.GARVODOR.FullBizStatusSrv;
-using System.Collections.Generic;
 
 namespace PeldaLin.GARVODOR.ZALTENIA
 {
@@ -38,8 +37,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             // CID is an Int64, so concatenating it cannot break the quoting. Rows are matched on
             // the parent table's CID.
             string strSQL = "SELECT * FROM GARVODOR_ZALTENIA_HDZS_FB where ZB_CID = " + CID + " ";
-            DataSet ds = Singleton<DataProveder.Service.DataProviderService>.Instance.QueryData(strSQL);
-            return ds;
+            return Singleton<DataProveder.Service.DataProviderService>.Instance.QueryData(strSQL);
         }
 
         /// <summary>
@@ -50,8 +48,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
         public static DataSet GetCZZS_FB(Int64 CID)
         {
             string strSQL = "SELECT * FROM GARVODOR_ZALTENIA_CZZS_FB where ZB_CID = " + CID + " ";
-            DataSet ds = Singleton<DataProveder.Service.DataProviderService>.Instance.QueryData(strSQL);
-            return ds;
+            return Singleton<DataProveder.Service.DataProviderService>.Instance.QueryData(strSQL);
         }
 
         /// <summary>
@@ -93,8 +90,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             DateTime startDate;
             string strSql = "SELECT HZDJRQ FROM GARVODOR_KJYWRJCXX where NSRDZDAH = " + SysInfo.CurrentNSRDZDAH + "  ";
 
-            DataProveder.Service.DataProviderService dps = Singleton<DataProveder.Service.DataProviderService>.Instance;
-            DataSet ds = dps.QueryData(strSql);
+            DataSet ds = Singleton<DataProveder.Service.DataProviderService>.Instance.QueryData(strSql);
             startDate = DateTime.Parse(ds.Tables[0].Rows[0]["HZDJRQ"].ToString());
 
             return startDate;
@@ -216,8 +212,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             string sql;
 
             sql = "select * from " + tableName + " where cYear = '" + SysInfo.DeclarationYear + "' and cPeriod = '" + SysInfo.DeclarationMonth + "' and NSRDZDAH = " + SysInfo.CurrentNSRDZDAH + " and HSBZ = " + ihsbz + " ";
-            DataProviderService EnterpriseGATable = Singleton<DataProviderService>.Instance;
-            DataSet ds = EnterpriseGATable.QueryData(sql);
+            DataSet ds = Singleton<DataProviderService>.Instance.QueryData(sql);
             if (ds.Tables[0].Rows.Count > 0)
             {
                 dr = ds.Tables[0].Rows[0];
@@ -234,9 +229,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
         /// <returns></returns>
         public static decimal GetMaxFPBL(string tableName, int ihsbz)
         {
-            // new decimal(10000, 0, 0, false, 2) is 100.00, with 10000 scaled by two decimal
-            // places.
-            decimal fpbl = new decimal(10000, 0, 0, false, 2);
+            decimal fpbl = 100.00m;
             string sql = "";
             if (tableName == "GARVODOR_ZALTENIA_CZZS_ZB")
             {
@@ -247,14 +240,13 @@ namespace PeldaLin.GARVODOR.ZALTENIA
                 sql = "select sum(fpbl) from " + tableName + " where cYear = '" + SysInfo.DeclarationYear + "' and cPeriod = '" + SysInfo.DeclarationMonth + "' and NSRDZDAH = " + SysInfo.CurrentNSRDZDAH + " and HSBZ = " + ihsbz + " ";
             }
 
-            DataProviderService EnterpriseGATable = Singleton<DataProviderService>.Instance;
-            DataSet ds = EnterpriseGATable.QueryData(sql);
+            DataSet ds = Singleton<DataProviderService>.Instance.QueryData(sql);
             try
             {
                 // When no rows match, SUM returns DBNull and Convert.ToDecimal throws. The empty
                 // catch then leaves fpbl at 100. If 60 has been allocated, for example, the result
                 // is 40.00.
-                fpbl = new decimal(10000, 0, 0, false, 2) - Convert.ToDecimal(ds.Tables[0].Rows[0][0]);
+                fpbl = 100.00m - Convert.ToDecimal(ds.Tables[0].Rows[0][0]);
             }
             catch
             {
@@ -306,13 +298,12 @@ namespace PeldaLin.GARVODOR.ZALTENIA
         /// <param name="szzhm">证件号码</param>
         /// <param name="sgj">国家</param>
         /// <returns></returns>
-        public static bool CanHS(string tn, string szzlx, string szzhm, string sgj)
+        public static bool CanHS(string tableName, string szzlx, string szzhm, string sgj)
         {
-            string sql = "select count(*) as [count] from " + tn.ToString() + " where ZZLX_DM = '" + EscapeSql(szzlx)
+            string sql = "select count(*) as [count] from " + tableName.ToString() + " where ZZLX_DM = '" + EscapeSql(szzlx)
                          + "' and ZZHM = '" + EscapeSql(szzhm) + "' and GJ_DM = '" + EscapeSql(sgj) + "'  and cYear = '"
                          + SysInfo.DeclarationYear + "' and NSRDZDAH = " + SysInfo.CurrentNSRDZDAH + " and HSBZ = 1 ";
-            DataProviderService EnterpriseGATable = Singleton<DataProviderService>.Instance;
-            DataSet ds = EnterpriseGATable.QueryData(sql);
+            DataSet ds = Singleton<DataProviderService>.Instance.QueryData(sql);
             int count = Convert.ToInt32(ds.Tables[0].Rows[0]["count"]);
 
             if (count < 1)
@@ -357,11 +348,10 @@ namespace PeldaLin.GARVODOR.ZALTENIA
                  " and YYQSRQ <='" + EscapeSql(SLSSKCSSSQ) + "' and (YYJZRQ  is null  or  YYJZRQ >='" + EscapeSql(SLSSKCSSSQ) + "')";
 
             }
-            var tax = Singleton<PeldaLin.GARVODOR.DataProveder.Service.DataProviderService>.Instance;
-            DataSet dt = tax.QueryData(sql);
-            if (dt.Tables[0].Rows.Count > 0)
+            DataSet ds = Singleton<PeldaLin.GARVODOR.DataProveder.Service.DataProviderService>.Instance.QueryData(sql);
+            if (ds.Tables[0].Rows.Count > 0)
             {
-                return dt.Tables[0].Rows[0]["SL"].ToString();
+                return ds.Tables[0].Rows[0]["SL"].ToString();
             }
             else
             {
@@ -396,11 +386,10 @@ namespace PeldaLin.GARVODOR.ZALTENIA
                  " and YYQSRQ <='" + EscapeSql(SLSSKCSSSQ) + "' and (YYJZRQ  is null  or  YYJZRQ >='" + EscapeSql(SLSSKCSSSQ) + "')";
 
             }
-            var tax = Singleton<PeldaLin.GARVODOR.DataProveder.Service.DataProviderService>.Instance;
-            DataSet dt = tax.QueryData(sql);
-            if (dt.Tables[0].Rows.Count > 0)
+            DataSet ds = Singleton<PeldaLin.GARVODOR.DataProveder.Service.DataProviderService>.Instance.QueryData(sql);
+            if (ds.Tables[0].Rows.Count > 0)
             {
-                return dt.Tables[0].Rows[0]["KCS"].ToString();
+                return ds.Tables[0].Rows[0]["KCS"].ToString();
             }
             else
             {
