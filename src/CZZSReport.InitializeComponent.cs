@@ -1,8 +1,3 @@
-using System.Collections.Generic;
-using DevExpress.XtraReports;
-using DevExpress.XtraReports.UI;
-using System.Drawing.Printing;
-
 namespace PeldaLin.GARVODOR.ZALTENIA
 {
 	public partial class CZZSReport : DevExpress.XtraReports.UI.XtraReport

@@ -1,14 +1,5 @@
 namespace PeldaLin.GARVODOR.ZALTENIA
 {
-    using System.Drawing;
-    using System.Drawing.Printing;
-    using DevExpress.XtraPrinting;
-    using DevExpress.XtraReports.UI;
-    using DevExpress.XtraGrid;
-    using DevExpress.XtraEditors;
-    using System.Collections.Generic;
-    using System.Windows.Forms;
-
     public partial class CZZSReport : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
