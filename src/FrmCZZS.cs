@@ -269,7 +269,6 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		private void btnSearch_Click(object sender, System.EventArgs e)
 		{
 			m_grid.UpdateData();
-			StringBuilder strSearch = new StringBuilder();
 
 			m_grid.Dock = DockStyle.Fill;
 			if(m_grid.GridDataSet.Tables[0].Rows.Count == 0)
@@ -511,9 +510,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		#region 保存XG扣缴企业的数据到指定的Excel
 		private string SaveXGDataToExcel(string fileName,GridView gridView,string[] columnsName)
 		{
-			string excelFileName="";
-
-			return excelFileName;
+			return "";
 		}
 		#endregion
 

@@ -3,20 +3,14 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.OleDb;
-using System.IO.Ports;
-using IO = System.IO;
-using System.Runtime.InteropServices;
 using System.Drawing;
 
 using PeldaLin.GARVODOR.MsgService;
 using PeldaLin.GARVODOR.GlobalInfo;
 using PeldaLin.GARVODOR.BaseClasses;
 using PeldaLin.GARVODOR.FullBizStatusSrv;
-using System.IO.Compression;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Export;
 using DevExpress.XtraGrid;
@@ -233,14 +227,14 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             m_grid.Dock = DockStyle.Fill;
 
 
-            string YhzhNot = string.Empty;
+            string msg = string.Empty;
             if (!GlobalInfo.SysInfo.IsShowHistory)
             {
                 // Outside history mode, the filing-status service decides whether this return can
                 // still be changed. If it cannot, the editing buttons are hidden and the grid
                 // panel is disabled. That also blocks the double-click editing.
-                bool hasreceive = Singleton<FullBizStatusService>.Instance.CheckCanModifyTax("ZALTENIA_SB", ihsbz, ref YhzhNot);
-                if (!hasreceive)
+                bool canModify = Singleton<FullBizStatusService>.Instance.CheckCanModifyTax("ZALTENIA_SB", ihsbz, ref msg);
+                if (!canModify)
                 {
                     btnItemAdd.Visibility = BarItemVisibility.Never;
                     btnItemDelete.Visibility = BarItemVisibility.Never;
@@ -291,8 +285,6 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             // This refreshes the grid's data before the row count is checked, and the user is told
             // when nothing was found.
             m_grid.UpdateData();
-
-            StringBuilder strCondition = new StringBuilder();
 
             m_grid.Dock = DockStyle.Fill;
 
@@ -552,8 +544,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 
         private string SaveXGDataToExcel(string fileName, DevExpress.XtraGrid.Views.Grid.GridView gridView, string[] columnsName)
         {
-            string path = "";
-            return path;
+            return "";
         }
 
         #endregion

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using PeldaLin.GARVODOR.GlobalInfo;
-using PeldaLin.GARVODOR.ZALTENIA;
 using Xunit;
 using Z = PeldaLin.GARVODOR.ZALTENIA.ZALTENIA;
 

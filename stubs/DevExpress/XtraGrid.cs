@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 #pragma warning disable 67
 
@@ -516,10 +515,4 @@ namespace DevExpress.XtraGrid.Export
 		public ProgressEventArgs(int position) { Position = position; }
 		public int Position { get; }
 	}
-}
-
-namespace DevExpress.XtraGrid.Repository
-{
-	// FrmHDZS names this namespace; nothing in it is used.
-	public static class RepositoryNamespace { }
 }
