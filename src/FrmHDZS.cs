@@ -206,7 +206,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 
         #endregion
 
-        private void FrmDisplay_Load(object sender, System.EventArgs e)
+        private void FrmHDZS_Load(object sender, System.EventArgs e)
         {
             // The form is sized to cover the main work area, not the size set in the designer.
             Rectangle workArea = GlobalInfo.SysInfo.GetMainWorkArea();
@@ -658,7 +658,7 @@ namespace PeldaLin.GARVODOR.ZALTENIA
         /// <summary>
         /// 启用界面加载标志
         /// </summary>
-        private void FrmDisplay_Activated(object sender, EventArgs e)
+        private void FrmHDZS_Activated(object sender, EventArgs e)
         {
             this.Cursor = Cursors.Default;
         }
@@ -1193,9 +1193,9 @@ namespace PeldaLin.GARVODOR.ZALTENIA
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Text = "生产、经营所得投资者个人所得税申报表（核定征收适用）";
-            this.Activated += new System.EventHandler(this.FrmDisplay_Activated);
+            this.Activated += new System.EventHandler(this.FrmHDZS_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmHDZS_FormClosing);
-            this.Load += new System.EventHandler(this.FrmDisplay_Load);
+            this.Load += new System.EventHandler(this.FrmHDZS_Load);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barAndDockingController1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dockManager1)).EndInit();
