@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using PeldaLin.GARVODOR.BaseClasses;
 using PeldaLin.GARVODOR.FullBizStatusSrv;
 using PeldaLin.GARVODOR.GlobalInfo;
-using PeldaLin.GARVODOR.MsgService;
 
 namespace PeldaLin.GARVODOR.ZALTENIA
 {
@@ -2068,28 +2067,10 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			{
 				m_grid.GridDataSet.Tables[0].Rows.Add(m_dr);
 			}
-			string error = null;
-			try
+			if (this.ucQYFB.SaveWithReturn(m_dr, m_grid.UpdateData, "GARVODOR_ZALTENIA_CZZS_FB", ZALTENIA.DeleteCZZS_FB))
 			{
-				if (!m_grid.UpdateData())
-				{
-					error = "";
-				}
+				this.DialogResult = DialogResult.OK;
 			}
-			catch (Exception ex)
-			{
-				error = ex.Message;
-			}
-			if (error != null)
-			{
-				m_dr.RejectChanges();
-				MessageDialog.Show(1070110, error);
-				return;
-			}
-			long cid = Convert.ToInt64(m_dr["CID"]);
-			ZALTENIA.DeleteCZZS_FB(cid);
-			this.ucQYFB.SaveRows("GARVODOR_ZALTENIA_CZZS_FB", cid);
-			this.DialogResult = DialogResult.OK;
 		}
 	}
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using PeldaLin.GARVODOR.BaseClasses;
 using PeldaLin.GARVODOR.DataProveder.Service;
 using PeldaLin.GARVODOR.GlobalInfo;
+using PeldaLin.GARVODOR.MsgService;
 
 namespace PeldaLin.GARVODOR.ZALTENIA
 {
@@ -47,9 +48,39 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 		}
 
 		/// <summary>
+		/// 保存申报表行 dr（updateData 写库）：失败时撤销该行的添加或修改并提示 1070110，返回 false；
+		/// 成功时由 deleteRows 清除该行原有附表数据，再把列表写入附表 table
+		/// </summary>
+		public bool SaveWithReturn(DataRow dr, Func<bool> updateData, string table, Func<long, bool> deleteRows)
+		{
+			string error = null;
+			try
+			{
+				if (!updateData())
+				{
+					error = "";
+				}
+			}
+			catch (Exception ex)
+			{
+				error = ex.Message;
+			}
+			if (error != null)
+			{
+				dr.RejectChanges();
+				MessageDialog.Show(1070110, error);
+				return false;
+			}
+			long cid = Convert.ToInt64(dr["CID"]);
+			deleteRows(cid);
+			SaveRows(table, cid);
+			return true;
+		}
+
+		/// <summary>
 		/// 把列表中的每一行插入附表 table，ZB_CID 为主表 CID（调用者先清除旧数据）
 		/// </summary>
-		public void SaveRows(string table, long zbCid)
+		private void SaveRows(string table, long zbCid)
 		{
 			this.dgvQYFB.EndEdit();
 			this.BindingContext[m_dtQYFB].EndCurrentEdit();

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using PeldaLin.GARVODOR.BaseClasses;
 using PeldaLin.GARVODOR.FullBizStatusSrv;
 using PeldaLin.GARVODOR.GlobalInfo;
-using PeldaLin.GARVODOR.MsgService;
 
 namespace PeldaLin.GARVODOR.ZALTENIA
 {
@@ -144,28 +143,10 @@ namespace PeldaLin.GARVODOR.ZALTENIA
 			{
 				m_grid.GridDataSet.Tables[0].Rows.Add(m_dr);
 			}
-			string error = null;
-			try
+			if (ucQYFB.SaveWithReturn(m_dr, m_grid.UpdateData, "GARVODOR_ZALTENIA_HDZS_FB", ZALTENIA.DeleteHDZS_FB))
 			{
-				if (!m_grid.UpdateData())
-				{
-					error = "";
-				}
+				this.DialogResult = DialogResult.OK;
 			}
-			catch (Exception ex)
-			{
-				error = ex.Message;
-			}
-			if (error != null)
-			{
-				m_dr.RejectChanges();
-				MessageDialog.Show(1070110, error);
-				return;
-			}
-			long cid = Convert.ToInt64(m_dr["CID"]);
-			ZALTENIA.DeleteHDZS_FB(cid);
-			ucQYFB.SaveRows("GARVODOR_ZALTENIA_HDZS_FB", cid);
-			this.DialogResult = DialogResult.OK;
 		}
 
 		protected override void Dispose(bool disposing)
